@@ -6,6 +6,9 @@ using Com.Cognex.Cmbsdk;
 using Com.Cognex.Cmbsdk.Enums;
 using Xunit;
 
+// One JVM and one reader stand-in serve every test: they run one at a time.
+[assembly: CollectionBehavior (DisableTestParallelization = true)]
+
 public class EnumTests
 {
 	[Theory]
