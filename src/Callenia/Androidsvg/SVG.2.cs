@@ -417,6 +417,8 @@ namespace Com.Callenia.Androidsvg
 		[Register ("com/callenia/androidsvg/SVG$CSSClipRect", DoNotGenerateAcw=true)]
 		public partial class CSSClipRect : global::Java.Lang.Object
 		{
+			static readonly JniPeerMembers _members = new XAPeerMembers ("com/callenia/androidsvg/SVG$CSSClipRect", typeof (CSSClipRect));
+
 			/// <summary>
 			/// Each edge is a Length object rather than a float. Any edge may be null when the Java
 			/// field is unset.

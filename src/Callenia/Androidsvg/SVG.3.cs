@@ -242,10 +242,10 @@ namespace Com.Callenia.Androidsvg
 			{
 			}
 
-			[Register ("valueOf", "(Ljava/lang/String;)Ljava/lang/Enum;", "")]
+			[Register ("valueOf", "(Ljava/lang/String;)Lcom/callenia/androidsvg/SVG$Unit;", "")]
 			public static unsafe Java.Lang.Enum ValueOf (string p0)
 			{
-				const string id = "valueOf.(Ljava/lang/String;)Ljava/lang/Enum;";
+				const string id = "valueOf.(Ljava/lang/String;)Lcom/callenia/androidsvg/SVG$Unit;";
 				// The string is copied into a new JNI local reference, which is always deleted in
 				// finally, including when valueOf throws for an unknown name.
 				IntPtr nativeName = JNIEnv.NewString (p0);
@@ -253,8 +253,8 @@ namespace Com.Callenia.Androidsvg
 					JniArgumentValue* args = stackalloc JniArgumentValue [1];
 					args [0] = new JniArgumentValue (nativeName);
 					var result = _members.StaticMethods.InvokeObjectMethod (id, args);
-					// The result is typed as Java.Lang.Enum to match the Java signature; callers
-					// cast it to Unit.
+					// Java's valueOf returns SVG$Unit; the managed result stays typed as
+					// Java.Lang.Enum, and callers cast it to Unit.
 					return Java.Lang.Object.GetObject<Java.Lang.Enum> (result.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					JNIEnv.DeleteLocalRef (nativeName);
@@ -309,17 +309,17 @@ namespace Com.Callenia.Androidsvg
 			[Register ("href")]
 			public string Href {
 				get {
-					const string field = "href.Ljava/lang/String;";
-					var result = _members.InstanceFields.GetObjectValue (field, this);
+					const string @field = "href.Ljava/lang/String;";
+					var result = _members.InstanceFields.GetObjectValue (@field, this);
 					// Returns null when the Java field holds null.
 					return JNIEnv.GetString (result.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 				set {
-					const string field = "href.Ljava/lang/String;";
+					const string @field = "href.Ljava/lang/String;";
 					// A null value is stored as a null string in the Java field.
 					IntPtr nativeValue = JNIEnv.NewString (value);
 					try {
-						_members.InstanceFields.SetValue (field, this, new JniObjectReference (nativeValue));
+						_members.InstanceFields.SetValue (@field, this, new JniObjectReference (nativeValue));
 					} finally {
 						JNIEnv.DeleteLocalRef (nativeValue);
 					}

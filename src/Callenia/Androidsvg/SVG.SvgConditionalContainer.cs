@@ -8,6 +8,7 @@ using Java.Interop;
 	namespace Com.Callenia.Androidsvg {
 		public partial class SVG {
 			// Metadata.xml XPath class reference: path="/api/package[@name='com.callenia.androidsvg']/class[@name='SVG.SvgConditionalContainer']"
+			[global::Android.Runtime.Register ("com/callenia/androidsvg/SVG$SvgConditionalContainer", DoNotGenerateAcw=true)]
 			public partial class SvgConditionalContainer : global::Com.Callenia.Androidsvg.SVG.SvgElement, global::Com.Callenia.Androidsvg.SVG.ISvgContainer {
 
 				/// <summary>
@@ -16,6 +17,70 @@ using Java.Interop;
 				/// these members by the name-and-signature id.
 				/// </summary>
 				static readonly JniPeerMembers _members = new XAPeerMembers ("com/callenia/androidsvg/SVG$SvgConditionalContainer", typeof (global::Com.Callenia.Androidsvg.SVG.SvgConditionalContainer));
+
+				internal static new IntPtr class_ref {
+					get {
+						return _members.JniPeerType.PeerReference.Handle;
+					}
+				}
+
+				[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+				public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+					get { return _members; }
+				}
+
+				[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+				protected override IntPtr ThresholdClass {
+					get { return _members.JniPeerType.PeerReference.Handle; }
+				}
+
+				[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+				protected override global::System.Type ThresholdType {
+					get { return _members.ManagedPeerType; }
+				}
+
+				protected SvgConditionalContainer (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+				static Delegate cb_getRequiredExtensions;
+				static Delegate cb_setRequiredExtensions_Ljava_lang_String_;
+				static Delegate cb_getRequiredFeatures;
+				static Delegate cb_setRequiredFeatures_Ljava_util_Set_;
+				static Delegate cb_getRequiredFonts;
+				static Delegate cb_setRequiredFonts_Ljava_util_Set_;
+				static Delegate cb_getRequiredFormats;
+				static Delegate cb_setRequiredFormats_Ljava_util_Set_;
+				static Delegate cb_getSystemLanguage;
+				static Delegate cb_setSystemLanguage_Ljava_util_Set_;
+				static Delegate cb_addChild_Ljava_lang_Object_;
+				static Delegate cb_getChildren;
+
+				#pragma warning disable 0169
+				static Delegate GetGetChildrenHandler ()
+				{
+					if (cb_getChildren == null)
+						cb_getChildren = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetChildren);
+					return cb_getChildren;
+				}
+
+				static IntPtr n_GetChildren (IntPtr jnienv, IntPtr native__this)
+				{
+					global::Com.Callenia.Androidsvg.SVG.SvgConditionalContainer __this = global::Java.Lang.Object.GetObject<global::Com.Callenia.Androidsvg.SVG.SvgConditionalContainer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+					return global::Android.Runtime.JavaList<global::Com.Callenia.Androidsvg.SVG.SvgObject>.ToLocalJniHandle (__this.Children);
+				}
+				#pragma warning restore 0169
+
+				public virtual unsafe global::System.Collections.Generic.IList<global::Com.Callenia.Androidsvg.SVG.SvgObject> Children {
+					// Metadata.xml XPath method reference: path="/api/package[@name='com.callenia.androidsvg']/class[@name='SVG.SvgConditionalContainer']/method[@name='getChildren' and count(parameter)=0]"
+					[Register ("getChildren", "()Ljava/util/List;", "GetGetChildrenHandler")]
+					get {
+						const string __id = "getChildren.()Ljava/util/List;";
+						var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+						return global::Android.Runtime.JavaList<global::Com.Callenia.Androidsvg.SVG.SvgObject>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					}
+				}
 
 				#pragma warning disable 0169
 				/// <summary>

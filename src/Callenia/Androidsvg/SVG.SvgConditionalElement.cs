@@ -10,6 +10,7 @@ using Java.Interop;
 			// Metadata.xml XPath class reference: path="/api/package[@name='com.callenia.androidsvg']/class[@name='SVG.SvgConditionalElement']"
 			[global::Android.Runtime.Register ("com/callenia/androidsvg/SVG$SvgConditionalElement", DoNotGenerateAcw=true)]
 			protected internal partial class SvgConditionalElement : global::Com.Callenia.Androidsvg.SVG.SvgElement {
+				static readonly JniPeerMembers _members = new XAPeerMembers ("com/callenia/androidsvg/SVG$SvgConditionalElement", typeof (global::Com.Callenia.Androidsvg.SVG.SvgConditionalElement));
 
 				/// <summary>
 				/// Hides the base member, so this type reports the handle of its own Java class
@@ -346,6 +347,60 @@ using Java.Interop;
 
 				static Delegate cb_getSystemLanguage;
 				static Delegate cb_setSystemLanguage_Ljava_util_Set_;
+				#pragma warning disable 0169
+				static Delegate GetGetSystemLanguageHandler ()
+				{
+					if (cb_getSystemLanguage == null)
+						cb_getSystemLanguage = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetSystemLanguage);
+					return cb_getSystemLanguage;
+				}
+
+				static IntPtr n_GetSystemLanguage (IntPtr jnienv, IntPtr native__this)
+				{
+					global::Com.Callenia.Androidsvg.SVG.SvgConditionalElement __this = global::Java.Lang.Object.GetObject<global::Com.Callenia.Androidsvg.SVG.SvgConditionalElement> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+					return JavaSet<string>.ToLocalJniHandle (__this.SystemLanguage);
+				}
+				#pragma warning restore 0169
+
+				#pragma warning disable 0169
+				static Delegate GetSetSystemLanguage_Ljava_util_Set_Handler ()
+				{
+					if (cb_setSystemLanguage_Ljava_util_Set_ == null)
+						cb_setSystemLanguage_Ljava_util_Set_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetSystemLanguage_Ljava_util_Set_);
+					return cb_setSystemLanguage_Ljava_util_Set_;
+				}
+
+				static void n_SetSystemLanguage_Ljava_util_Set_ (IntPtr jnienv, IntPtr native__this, IntPtr native_languages)
+				{
+					global::Com.Callenia.Androidsvg.SVG.SvgConditionalElement __this = global::Java.Lang.Object.GetObject<global::Com.Callenia.Androidsvg.SVG.SvgConditionalElement> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+					ICollection<string> languages = (ICollection<string>)Android.Runtime.JavaSet<string>.FromJniHandle (native_languages, JniHandleOwnership.DoNotTransfer);
+					__this.SystemLanguage = languages;
+				}
+				#pragma warning restore 0169
+
+				public virtual unsafe global::System.Collections.Generic.ICollection<string> SystemLanguage {
+					// Metadata.xml XPath method reference: path="/api/package[@name='com.callenia.androidsvg']/class[@name='SVG.SvgConditionalElement']/method[@name='getSystemLanguage' and count(parameter)=0]"
+					[Register ("getSystemLanguage", "()Ljava/util/Set;", "GetGetSystemLanguageHandler")]
+					get {
+						const string __id = "getSystemLanguage.()Ljava/util/Set;";
+						var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+						return JavaSet<string>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					}
+					// Metadata.xml XPath method reference: path="/api/package[@name='com.callenia.androidsvg']/class[@name='SVG.SvgConditionalElement']/method[@name='setSystemLanguage' and count(parameter)=1 and parameter[1][@type='java.util.Set&lt;java.lang.String&gt;']]"
+					[Register ("setSystemLanguage", "(Ljava/util/Set;)V", "GetSetSystemLanguage_Ljava_util_Set_Handler")]
+					set {
+						const string __id = "setSystemLanguage.(Ljava/util/Set;)V";
+						var native_value = JavaSet<string>.ToLocalJniHandle (value);
+						try {
+							JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+							__args [0] = new JniArgumentValue (native_value);
+							_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+						} finally {
+							JNIEnv.DeleteLocalRef (native_value);
+							GC.KeepAlive (value);
+						}
+					}
+				}
 
 			}
 		}
