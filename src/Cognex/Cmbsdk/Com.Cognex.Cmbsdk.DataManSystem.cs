@@ -119,6 +119,8 @@ namespace Com.Cognex.Cmbsdk {
 				}
 			}
 		}
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/cognex/cmbsdk/DataManSystem", typeof (DataManSystem));
+
 		/// <summary>
 		/// The Java class reference for com/cognex/cmbsdk/DataManSystem. Static calls and subclass
 		/// checks resolve members against it.

@@ -3,6 +3,7 @@ using System.Text;
 using Android.Runtime;
 using Android.OS;
 using System.ComponentModel;
+using Java.Interop;
 
 namespace Com.Cognex.Cmbsdk.Readerdevice
 {
