@@ -19,6 +19,12 @@ public class EnumTests
 	[InlineData (typeof (SystemConnectorMessageType))]
 	[InlineData (typeof (TransferDirection))]
 	[InlineData (typeof (DmccResponseStatus))]
+	[InlineData (typeof (ConnectionState))]
+	[InlineData (typeof (Com.Cognex.Cmbsdk.Readerdevice.ReaderDevice.Availability))]
+	[InlineData (typeof (Com.Cognex.Cmbsdk.Readerdevice.ReaderDevice.ResultParser))]
+	[InlineData (typeof (Com.Cognex.Cmbsdk.Welvirix.WelviRix.OverlayModeEnum))]
+	[InlineData (typeof (Com.Cognex.Cmbsdk.Welvirix.WelviRix.PauseModeEnum))]
+	[InlineData (typeof (Com.Callenia.Androidsvg.SVG.Unit))]
 	public void EveryConstantComesBackFromValueOfAndValues (Type type)
 	{
 		var valueOf = type.GetMethod ("ValueOf")!;
