@@ -6,9 +6,6 @@ using System;
 
 delegate IntPtr _JniMarshal_PPC_L (IntPtr jnienv, IntPtr klass, char p0);
 delegate bool _JniMarshal_PPC_Z (IntPtr jnienv, IntPtr klass, char p0);
-delegate void _JniMarshal_PPFFFFFF_V (IntPtr jnienv, IntPtr klass, float p0, float p1, float p2, float p3, float p4, float p5);
-delegate void _JniMarshal_PPFFFZZFF_V (IntPtr jnienv, IntPtr klass, float p0, float p1, float p2, bool p3, bool p4, float p5, float p6);
-delegate void _JniMarshal_PPFF_V (IntPtr jnienv, IntPtr klass, float p0, float p1);
 delegate void _JniMarshal_PPFFFF_V (IntPtr jnienv, IntPtr klass, float p0, float p1, float p2, float p3);
 delegate void _JniMarshal_PPF_V (IntPtr jnienv, IntPtr klass, float p0);
 delegate IntPtr _JniMarshal_PPII_L (IntPtr jnienv, IntPtr klass, int p0, int p1);

@@ -277,18 +277,6 @@ namespace Com.Callenia.Androidsvg {
 
 			protected TRef (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.callenia.androidsvg']/class[@name='SVG.TRef']/constructor[@name='SVG.TRef' and count(parameter)=0]"
-			[Register (".ctor", "()V", "")]
-			protected unsafe TRef () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-			{
-				if (Handle != IntPtr.Zero)
-					return;
-
-				var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
-			}
-
 #pragma warning disable 0169
 			static Delegate GetGetTextRootHandler ()
 			{
@@ -377,18 +365,6 @@ namespace Com.Callenia.Androidsvg {
 			}
 
 			protected Style (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
-
-			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.callenia.androidsvg']/class[@name='SVG.Style']/constructor[@name='SVG.Style' and count(parameter)=0]"
-			[Register (".ctor", "()V", "")]
-			public unsafe Style () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-			{
-				if (Handle != IntPtr.Zero)
-					return;
-
-				var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
-			}
 		}
 	}
 }

@@ -18,12 +18,6 @@ using Java.Interop;
 				/// </summary>
 				static readonly JniPeerMembers _members = new XAPeerMembers ("com/callenia/androidsvg/SVG$SvgConditionalContainer", typeof (global::Com.Callenia.Androidsvg.SVG.SvgConditionalContainer));
 
-				internal static new IntPtr class_ref {
-					get {
-						return _members.JniPeerType.PeerReference.Handle;
-					}
-				}
-
 				[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 				[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 				public override global::Java.Interop.JniPeerMembers JniPeerMembers {

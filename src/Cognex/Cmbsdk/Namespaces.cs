@@ -1,3 +1,2 @@
 // Namespaces that using lines name before any type of them is in the build.
 namespace Com.Cognex.Cmbsdk.Connection { static class NamespaceMarker { } }
-namespace Com.Cognex.Cmbsdk.Discovery { static class NamespaceMarker { } }
