@@ -53,14 +53,15 @@ public final class ReaderServer {
     public static synchronized void stop() {
         close(server);
         if (udp != null) udp.close();
-        for (Socket c : clients) close(c);
-        clients.clear();
         try {
             // the listening socket is let go only once its accepting thread has left accept()
             if (acceptor != null) acceptor.join(2000);
         } catch (InterruptedException e) {
             Thread.currentThread().interrupt();
         }
+        // closed after the join, so that a client accepted just before the stop is closed too
+        for (Socket c : clients) close(c);
+        clients.clear();
         acceptor = null;
         server = null;
         udp = null;
