@@ -16,7 +16,7 @@ using System.Collections.Concurrent;
 var activity = new Activity ();
 Console.WriteLine ($"context: {activity}");
 
-// J1: enums
+// Enums.
 foreach (var s in Symbology.Values ().Take (4))
 	Console.WriteLine ($"symbology {s.Name}: {s.DMCC}");
 Console.WriteLine ($"result types: {string.Join (", ", ResultType.Values ().Select (r => $"{r}={r.Value}"))}");
@@ -34,14 +34,14 @@ Host.SetProperty ("cmbsdk.scene", scene);
 int port = Host.StartReaderServer ();
 Host.SetProperty ("cmbsdk.reader.port", port.ToString ());
 
-// J6: a DataManSystem over Ethernet to the reader on 127.0.0.1.
+// A DataManSystem over Ethernet to the reader on 127.0.0.1.
 var system = DataManSystem.CreateDataManSystemOverEthernet (Java.Net.InetAddress.GetByName ("127.0.0.1"), port)!;
 Console.WriteLine ($"connected to 127.0.0.1:{port}: {system.Connect ()}");
 var response = system.SendCommandSync ("GET DEVICE.NAME", null, 2000, false);
 Console.WriteLine ($"GET DEVICE.NAME -> status {response.StatusCode}, id {response.ResponseId}, payload '{response.PayLoad}'");
 system.Disconnect ();
 
-// J2, J3: an MX reader connects, scans the scene and reports the result.
+// An MX reader connects, scans the scene and reports the result.
 var reader = ReaderDevice.GetMXDevice (activity);
 var results = new BlockingCollection<ReadResult> ();
 reader.ConnectionStateChanged += (s, e) => Console.WriteLine ($"reader state: {e.P0.ConnectionState}");
@@ -57,17 +57,17 @@ if (results.TryTake (out var result, 5000))
 reader.StopScanning ();
 reader.Disconnect ();
 
-// J4: the phone camera reader needs a licence, and every registration key is refused.
+// The phone camera reader needs a licence, and every registration key is refused.
 var camera = ReaderDevice.GetPhoneCameraDevice (activity, 0, PreviewOption.Defaults, null, "my-key");
 camera.Connect (answers);
 Console.WriteLine ($"camera reader: {answers.Lines.Take ()}");
 
-// J5: a Bluetooth reader.
+// A Bluetooth reader.
 var device = Java.Lang.Object.GetObject<Android.Bluetooth.BluetoothDevice> (JNIEnv.StartCreateInstance ("android/bluetooth/BluetoothDevice", "(Ljava/lang/String;)V", new JValue (JNIEnv.NewString ("00:11:22:33:44:55"))), JniHandleOwnership.TransferLocalRef)!;
 var bluetooth = (BluetoothReaderDevice) ReaderDevice.GetBluetoothReaderDevice (activity, device);
 Console.WriteLine ($"bluetooth reader at {bluetooth.BluetoothDeviceAddress}");
 
-// J7: discovery finds the loopback reader and tells the logger.
+// Discovery finds the loopback reader and tells the logger.
 var discoverer = Java.Lang.Object.GetObject<EthernetDiscoverer> (JNIEnv.StartCreateInstance ("com/cognex/cmbsdk/discovery/EthernetDiscoverer", "()V"), JniHandleOwnership.TransferLocalRef)!;
 var logger = new Host.Logger ();
 discoverer.SetLogger (logger);
@@ -76,14 +76,14 @@ Console.WriteLine ($"discovery: {logger.Lines.Take ()}");
 discoverer.StopDeviceDiscovery ();
 Console.WriteLine ($"USB readers attached: {UsbDiscoverer.GetDataManDevices (activity).Count}");
 
-// J8: the overlay.
+// The overlay.
 var overlay = new WelviRix (activity);
 overlay.AddOverlay (new Android.Util.DisplayMetrics (), new Android.Views.View (activity));
 Console.WriteLine ($"overlay attached: {overlay.IsAttached}");
 overlay.RemoveOverlay ();
 Console.WriteLine ($"overlay attached after removal: {overlay.IsAttached}");
 
-// J9: the decoder: registration is a licence check that refuses every key, so scans find nothing.
+// The decoder: registration is a licence check that refuses every key, so scans find nothing.
 Console.WriteLine ($"decoder {BarcodeScanner.MWBgetLibVersionText ()}: register -> {BarcodeScanner.MWBregisterSDK ("my-key", activity)}");
 Console.WriteLine ($"scan while unregistered: {(BarcodeScanner.MWBscanGrayscaleImage (new byte [16 * 16], 16, 16) == null ? "nothing found" : "found")}");
 BarcodeScanner.MWBsetActiveCodes (BarcodeScanner.MwbCodeMaskQr | BarcodeScanner.MwbCodeMaskDm);
@@ -91,7 +91,7 @@ Console.WriteLine ($"active codes: {BarcodeScanner.MWBgetActiveCodes ()}, VIN 1M
 var location = new BarcodeScanner.MWLocation (new float [] { 1, 2, 3, 4, 5, 6, 7, 8 });
 Console.WriteLine ($"location: ({location.P1.X},{location.P1.Y}) .. ({location.P4.X},{location.P4.Y})");
 
-// J10: an SVG document.
+// An SVG document.
 var svg = SVG.GetFromString ("<svg xmlns='http://www.w3.org/2000/svg' version='1.1' width='2in' height='50mm' viewBox='0 0 300 150'>"
 	+ "<title>Badge</title><desc>A circle</desc><circle id='c1' cx='5' cy='6' r='4'/></svg>")!;
 Console.WriteLine ($"svg '{svg.DocumentTitle}' ({svg.DocumentDescription}), version {svg.DocumentSVGVersion}: {svg.DocumentWidth} x {svg.DocumentHeight} px, view box {svg.DocumentViewBox!.Left},{svg.DocumentViewBox.Top},{svg.DocumentViewBox.Right},{svg.DocumentViewBox.Bottom}");
@@ -103,7 +103,7 @@ try {
 	Console.WriteLine ($"malformed svg refused: {e.Message}");
 }
 
-// J11: the text scanner.
+// The text scanner.
 var scanner = new SVGParser.TextScanner ("10.5,-3 20e1 abc(x)");
 var first = scanner.NextFloat ()!.FloatValue ();
 scanner.SkipCommaWhitespace ();

@@ -11,7 +11,7 @@ using Com.Cognex.Cmbsdk.Enums;
 using Java.Interop;
 using Xunit;
 
-// J6: DataManSystem on its own, against the reader stand-in (ReaderServer on 127.0.0.1, or in process).
+// DataManSystem on its own, against the reader stand-in (ReaderServer on 127.0.0.1, or in process).
 public class DataManSystemTests
 {
 	static readonly JniPeerMembers server = new XAPeerMembers ("com/cognex/cmbsdk/ReaderServer", typeof (DataManSystemTests));

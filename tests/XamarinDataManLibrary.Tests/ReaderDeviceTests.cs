@@ -9,7 +9,7 @@ using Com.Cognex.Cmbsdk.Readerdevice;
 using Java.Interop;
 using Xunit;
 
-// J2-J5: readers (MX, phone camera, Bluetooth) over the in-process reader stand-in.
+// Readers (MX, phone camera, Bluetooth) over the in-process reader stand-in.
 public class ReaderDeviceTests
 {
 	static readonly JniPeerMembers javaSystem = new XAPeerMembers ("java/lang/System", typeof (ReaderDeviceTests));
