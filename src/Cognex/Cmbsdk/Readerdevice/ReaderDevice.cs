@@ -1591,8 +1591,7 @@ namespace Com.Cognex.Cmbsdk.Readerdevice {
 				// A null value becomes a zero handle, which stores Java null in the field.
 				IntPtr native_value = JNIEnv.NewString (value);
 				try {
-					JniObjectReference __v = new JniObjectReference (native_value);
-					_members.InstanceFields.SetValue (__id, this, __v);
+					_members.InstanceFields.SetValue (__id, this, new JniObjectReference (native_value));
 				} finally {
 					// The local reference is freed once it is stored, because the field keeps its
 					// own reference to the string.
@@ -2303,8 +2302,7 @@ namespace Com.Cognex.Cmbsdk.Readerdevice {
 					id_isOn_Lcom_cognex_cmbsdk_DmccResponse_ = JNIEnv.GetMethodID (class_ref, "isOn", "(Lcom/cognex/cmbsdk/DmccResponse;)Z");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				bool __ret = JNIEnv.CallBooleanMethod (Handle, id_isOn_Lcom_cognex_cmbsdk_DmccResponse_, __args);
-				return __ret;
+				return JNIEnv.CallBooleanMethod (Handle, id_isOn_Lcom_cognex_cmbsdk_DmccResponse_, __args);
 			}
 
 			/// <summary>
