@@ -137,11 +137,11 @@ namespace Com.Callenia.Androidsvg {
 			try {
 				// The runtime type is passed so that a managed subclass gets its own Java peer
 				// type instead of the plain SVG class.
-				var __o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+				var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 				// The new Java object arrives as a local reference, and TransferLocalRef hands its
 				// ownership to this wrapper. Passing DoNotTransfer here would leave that reference
 				// unreleased.
-				SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				// Must come after SetHandle, because finishing needs the handle that was just
 				// stored.
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);

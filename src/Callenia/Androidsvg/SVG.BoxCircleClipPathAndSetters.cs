@@ -79,7 +79,8 @@ namespace Com.Callenia.Androidsvg
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 			protected override IntPtr ThresholdClass {
 				// ThresholdClass and ThresholdType tell the runtime when a call comes from a
-				// managed subclass. In that case virtual methods are dispatched through Java.
+				// managed subclass. In that case the Java method of this class is called
+				// non-virtually.
 				get { return _members.JniPeerType.PeerReference.Handle; }
 			}
 
@@ -173,19 +174,19 @@ namespace Com.Callenia.Androidsvg
 				const string __id = "(FFFF)V";
 				// The four slots must match "(FFFF)V" in count and order: minX, minY, width,
 				// height. Swapping width and height still compiles.
-				JniArgumentValue* __jnienv = stackalloc JniArgumentValue [4];
-				__jnienv [0] = new JniArgumentValue (minX);
-				__jnienv [1] = new JniArgumentValue (minY);
-				__jnienv [2] = new JniArgumentValue (width);
-				__jnienv [3] = new JniArgumentValue (height);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [4];
+				__args [0] = new JniArgumentValue (minX);
+				__args [1] = new JniArgumentValue (minY);
+				__args [2] = new JniArgumentValue (width);
+				__args [3] = new JniArgumentValue (height);
 				// StartCreateInstance, SetHandle, then FinishCreateInstance must stay in this
 				// order. The handle has to be set before the Java constructor finishes, so any
 				// callbacks into this peer during construction find it bound.
-				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __jnienv);
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 				// TransferLocalRef hands the fresh local reference to this wrapper, which then
 				// owns it. The local reference must not be deleted separately.
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-				_members.InstanceMethods.FinishCreateInstance (__id, this, __jnienv);
+				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 			}
 
 			/// <summary>
@@ -344,7 +345,7 @@ namespace Com.Callenia.Androidsvg
 
 				const string __id = "()V";
 				// This passes no argument array, matching the "()V" signature.
-				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), null);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance (__id, this, null);
 			}
@@ -408,7 +409,7 @@ namespace Com.Callenia.Androidsvg
 					return;
 
 				const string __id = "()V";
-				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), null);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance (__id, this, null);
 			}

@@ -23,8 +23,8 @@ using Java.Interop;
 				}
 
 				/// <summary>
-				/// Returning this class's members makes inherited wrapper calls look up methods on
-				/// this Java class.
+				/// The runtime compares these members' type with the object's type to tell whether
+				/// a call comes from a managed subclass.
 				/// </summary>
 				[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 				[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]

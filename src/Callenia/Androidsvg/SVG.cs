@@ -37,7 +37,7 @@ namespace Com.Callenia.Androidsvg {
 		static Delegate GetGetViewListHandler ()
 		{
 			if (cb_getViewList == null)
-				cb_getViewList = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PP_L (n_GetViewList));
+				cb_getViewList = JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_L (n_GetViewList));
 			return cb_getViewList;
 		}
 
@@ -58,7 +58,7 @@ namespace Com.Callenia.Androidsvg {
 		static Delegate GetAddCSSRules_Lcom_callenia_androidsvg_CSSParser_Ruleset_Handler ()
 		{
 			if (cb_addCSSRules_Lcom_callenia_androidsvg_CSSParser_Ruleset_ == null)
-				cb_addCSSRules_Lcom_callenia_androidsvg_CSSParser_Ruleset_ = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PPL_V (n_AddCSSRules_Lcom_callenia_androidsvg_CSSParser_Ruleset_));
+				cb_addCSSRules_Lcom_callenia_androidsvg_CSSParser_Ruleset_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_V (n_AddCSSRules_Lcom_callenia_androidsvg_CSSParser_Ruleset_));
 			return cb_addCSSRules_Lcom_callenia_androidsvg_CSSParser_Ruleset_;
 		}
 
@@ -84,7 +84,7 @@ namespace Com.Callenia.Androidsvg {
 		static Delegate GetGetElementById_Ljava_lang_String_Handler ()
 		{
 			if (cb_getElementById_Ljava_lang_String_ == null)
-				cb_getElementById_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PPL_L (n_GetElementById_Ljava_lang_String_));
+				cb_getElementById_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_L (n_GetElementById_Ljava_lang_String_));
 			return cb_getElementById_Ljava_lang_String_;
 		}
 
@@ -112,7 +112,7 @@ namespace Com.Callenia.Androidsvg {
 		static Delegate GetGetElementsByTagName_Ljava_lang_Class_Handler ()
 		{
 			if (cb_getElementsByTagName_Ljava_lang_Class_ == null)
-				cb_getElementsByTagName_Ljava_lang_Class_ = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PPL_L (n_GetElementsByTagName_Ljava_lang_Class_));
+				cb_getElementsByTagName_Ljava_lang_Class_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_L (n_GetElementsByTagName_Ljava_lang_Class_));
 			return cb_getElementsByTagName_Ljava_lang_Class_;
 		}
 
@@ -217,7 +217,7 @@ namespace Com.Callenia.Androidsvg {
 		static Delegate GetRegisterExternalFileResolver_Lcom_callenia_androidsvg_SVGExternalFileResolver_Handler ()
 		{
 			if (cb_registerExternalFileResolver_Lcom_callenia_androidsvg_SVGExternalFileResolver_ == null)
-				cb_registerExternalFileResolver_Lcom_callenia_androidsvg_SVGExternalFileResolver_ = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PPL_V (n_RegisterExternalFileResolver_Lcom_callenia_androidsvg_SVGExternalFileResolver_));
+				cb_registerExternalFileResolver_Lcom_callenia_androidsvg_SVGExternalFileResolver_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_V (n_RegisterExternalFileResolver_Lcom_callenia_androidsvg_SVGExternalFileResolver_));
 			return cb_registerExternalFileResolver_Lcom_callenia_androidsvg_SVGExternalFileResolver_;
 		}
 
@@ -243,7 +243,7 @@ namespace Com.Callenia.Androidsvg {
 		static Delegate GetRenderToCanvas_Landroid_graphics_Canvas_Handler ()
 		{
 			if (cb_renderToCanvas_Landroid_graphics_Canvas_ == null)
-				cb_renderToCanvas_Landroid_graphics_Canvas_ = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PPL_V (n_RenderToCanvas_Landroid_graphics_Canvas_));
+				cb_renderToCanvas_Landroid_graphics_Canvas_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_V (n_RenderToCanvas_Landroid_graphics_Canvas_));
 			return cb_renderToCanvas_Landroid_graphics_Canvas_;
 		}
 
@@ -269,7 +269,7 @@ namespace Com.Callenia.Androidsvg {
 		static Delegate GetRenderToCanvas_Landroid_graphics_Canvas_Landroid_graphics_RectF_Handler ()
 		{
 			if (cb_renderToCanvas_Landroid_graphics_Canvas_Landroid_graphics_RectF_ == null)
-				cb_renderToCanvas_Landroid_graphics_Canvas_Landroid_graphics_RectF_ = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PPLL_V (n_RenderToCanvas_Landroid_graphics_Canvas_Landroid_graphics_RectF_));
+				cb_renderToCanvas_Landroid_graphics_Canvas_Landroid_graphics_RectF_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLL_V (n_RenderToCanvas_Landroid_graphics_Canvas_Landroid_graphics_RectF_));
 			return cb_renderToCanvas_Landroid_graphics_Canvas_Landroid_graphics_RectF_;
 		}
 
@@ -298,7 +298,7 @@ namespace Com.Callenia.Androidsvg {
 		static Delegate GetRenderToPictureHandler ()
 		{
 			if (cb_renderToPicture == null)
-				cb_renderToPicture = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PP_L (n_RenderToPicture));
+				cb_renderToPicture = JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_L (n_RenderToPicture));
 			return cb_renderToPicture;
 		}
 
@@ -318,7 +318,7 @@ namespace Com.Callenia.Androidsvg {
 		static Delegate GetRenderToPicture_IIHandler ()
 		{
 			if (cb_renderToPicture_II == null)
-				cb_renderToPicture_II = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PPII_L (n_RenderToPicture_II));
+				cb_renderToPicture_II = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPII_L (n_RenderToPicture_II));
 			return cb_renderToPicture_II;
 		}
 
@@ -341,7 +341,7 @@ namespace Com.Callenia.Androidsvg {
 		static Delegate GetRenderViewToCanvas_Ljava_lang_String_Landroid_graphics_Canvas_Handler ()
 		{
 			if (cb_renderViewToCanvas_Ljava_lang_String_Landroid_graphics_Canvas_ == null)
-				cb_renderViewToCanvas_Ljava_lang_String_Landroid_graphics_Canvas_ = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PPLL_V (n_RenderViewToCanvas_Ljava_lang_String_Landroid_graphics_Canvas_));
+				cb_renderViewToCanvas_Ljava_lang_String_Landroid_graphics_Canvas_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLL_V (n_RenderViewToCanvas_Ljava_lang_String_Landroid_graphics_Canvas_));
 			return cb_renderViewToCanvas_Ljava_lang_String_Landroid_graphics_Canvas_;
 		}
 
@@ -371,7 +371,7 @@ namespace Com.Callenia.Androidsvg {
 		static Delegate GetRenderViewToCanvas_Ljava_lang_String_Landroid_graphics_Canvas_Landroid_graphics_RectF_Handler ()
 		{
 			if (cb_renderViewToCanvas_Ljava_lang_String_Landroid_graphics_Canvas_Landroid_graphics_RectF_ == null)
-				cb_renderViewToCanvas_Ljava_lang_String_Landroid_graphics_Canvas_Landroid_graphics_RectF_ = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PPLLL_V (n_RenderViewToCanvas_Ljava_lang_String_Landroid_graphics_Canvas_Landroid_graphics_RectF_));
+				cb_renderViewToCanvas_Ljava_lang_String_Landroid_graphics_Canvas_Landroid_graphics_RectF_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLLL_V (n_RenderViewToCanvas_Ljava_lang_String_Landroid_graphics_Canvas_Landroid_graphics_RectF_));
 			return cb_renderViewToCanvas_Ljava_lang_String_Landroid_graphics_Canvas_Landroid_graphics_RectF_;
 		}
 
@@ -404,7 +404,7 @@ namespace Com.Callenia.Androidsvg {
 		static Delegate GetRenderViewToPicture_Ljava_lang_String_IIHandler ()
 		{
 			if (cb_renderViewToPicture_Ljava_lang_String_II == null)
-				cb_renderViewToPicture_Ljava_lang_String_II = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PPLII_L (n_RenderViewToPicture_Ljava_lang_String_II));
+				cb_renderViewToPicture_Ljava_lang_String_II = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLII_L (n_RenderViewToPicture_Ljava_lang_String_II));
 			return cb_renderViewToPicture_Ljava_lang_String_II;
 		}
 
@@ -435,7 +435,7 @@ namespace Com.Callenia.Androidsvg {
 		static Delegate GetResolveIRI_Ljava_lang_String_Handler ()
 		{
 			if (cb_resolveIRI_Ljava_lang_String_ == null)
-				cb_resolveIRI_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PPL_L (n_ResolveIRI_Ljava_lang_String_));
+				cb_resolveIRI_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_L (n_ResolveIRI_Ljava_lang_String_));
 			return cb_resolveIRI_Ljava_lang_String_;
 		}
 

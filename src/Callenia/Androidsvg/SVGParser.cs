@@ -25,11 +25,11 @@ namespace Com.Callenia.Androidsvg {
 				// The set value is converted to a temporary local reference that is deleted once
 				// the static field holds its own reference, so the field does not depend on this
 				// local one.
-				var __v = global::Android.Runtime.JNIEnv.ToLocalJniHandle (value);
+				var native_value = global::Android.Runtime.JNIEnv.ToLocalJniHandle (value);
 				try {
-					_members.StaticFields.SetValue ("supportedFeatures.Ljava/util/HashSet;", new Java.Interop.JniObjectReference (__v));
+					_members.StaticFields.SetValue ("supportedFeatures.Ljava/util/HashSet;", new Java.Interop.JniObjectReference (native_value));
 				} finally {
-					global::Android.Runtime.JNIEnv.DeleteLocalRef (__v);
+					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -258,11 +258,11 @@ namespace Com.Callenia.Androidsvg {
 					// The new value is copied into a temporary Java string, which the field then
 					// references; the temporary local reference is freed afterward. A null value
 					// stores a null reference.
-					var __v = global::Android.Runtime.JNIEnv.NewString (value);
+					var native_value = global::Android.Runtime.JNIEnv.NewString (value);
 					try {
-						_members.InstanceFields.SetValue ("input.Ljava/lang/String;", this, new JniObjectReference (__v));
+						_members.InstanceFields.SetValue ("input.Ljava/lang/String;", this, new JniObjectReference (native_value));
 					} finally {
-						global::Android.Runtime.JNIEnv.DeleteLocalRef (__v);
+						global::Android.Runtime.JNIEnv.DeleteLocalRef (native_value);
 					}
 				}
 			}

@@ -83,10 +83,10 @@ namespace Com.Cognex.Cmbsdk.Discovery
 			try {
 				// Creating the Java object is split into start and finish; the handle has to be
 				// set in between so that callbacks during construction find this peer.
-				var __o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+				var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 				// TransferLocalRef: the wrapper takes over the new local reference and turns it
 				// into its own handle.
-				SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			} finally {
 			}
