@@ -83,7 +83,7 @@ namespace Com.Cognex.Cmbsdk.Discovery
 			// Lazy creation without a lock; if two threads race, both make equivalent delegates,
 			// and one of them is kept.
 			if (cb_getDeviceFilter == null)
-				cb_getDeviceFilter = JNINativeWrapper.CreateDelegate ((global::System.Delegate) new _JniMarshal_PP_I (n_GetDeviceFilter));
+				cb_getDeviceFilter = JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_I (n_GetDeviceFilter));
 			return cb_getDeviceFilter;
 		}
 
@@ -104,7 +104,7 @@ namespace Com.Cognex.Cmbsdk.Discovery
 		static Delegate GetSetDeviceFilter_IHandler ()
 		{
 			if (cb_setDeviceFilter_I == null)
-				cb_setDeviceFilter_I = JNINativeWrapper.CreateDelegate ((global::System.Delegate) new _JniMarshal_PPI_V (n_SetDeviceFilter_I));
+				cb_setDeviceFilter_I = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPI_V (n_SetDeviceFilter_I));
 			return cb_setDeviceFilter_I;
 		}
 
@@ -149,7 +149,7 @@ namespace Com.Cognex.Cmbsdk.Discovery
 		static Delegate GetSendIdentifierHandler ()
 		{
 			if (cb_sendIdentifier == null)
-				cb_sendIdentifier = JNINativeWrapper.CreateDelegate ((global::System.Delegate) new _JniMarshal_PP_V (n_SendIdentifier));
+				cb_sendIdentifier = JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_V (n_SendIdentifier));
 			return cb_sendIdentifier;
 		}
 
@@ -175,7 +175,7 @@ namespace Com.Cognex.Cmbsdk.Discovery
 		static Delegate GetSetLogger_Lcom_cognex_cmbsdk_interfaces_Logger_Handler ()
 		{
 			if (cb_setLogger_Lcom_cognex_cmbsdk_interfaces_Logger_ == null)
-				cb_setLogger_Lcom_cognex_cmbsdk_interfaces_Logger_ = JNINativeWrapper.CreateDelegate ((global::System.Delegate) new _JniMarshal_PPL_V (n_SetLogger_Lcom_cognex_cmbsdk_interfaces_Logger_));
+				cb_setLogger_Lcom_cognex_cmbsdk_interfaces_Logger_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_V (n_SetLogger_Lcom_cognex_cmbsdk_interfaces_Logger_));
 			return cb_setLogger_Lcom_cognex_cmbsdk_interfaces_Logger_;
 		}
 
@@ -215,7 +215,7 @@ namespace Com.Cognex.Cmbsdk.Discovery
 		static Delegate GetStartDeviceDiscoveryHandler ()
 		{
 			if (cb_startDeviceDiscovery == null)
-				cb_startDeviceDiscovery = JNINativeWrapper.CreateDelegate ((global::System.Delegate) new _JniMarshal_PP_V (n_StartDeviceDiscovery));
+				cb_startDeviceDiscovery = JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_V (n_StartDeviceDiscovery));
 			return cb_startDeviceDiscovery;
 		}
 
@@ -246,7 +246,7 @@ namespace Com.Cognex.Cmbsdk.Discovery
 		static Delegate GetStartDeviceDiscovery_ZHandler ()
 		{
 			if (cb_startDeviceDiscovery_Z == null)
-				cb_startDeviceDiscovery_Z = JNINativeWrapper.CreateDelegate ((global::System.Delegate) new _JniMarshal_PPZ_V (n_StartDeviceDiscovery_Z));
+				cb_startDeviceDiscovery_Z = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPZ_V (n_StartDeviceDiscovery_Z));
 			return cb_startDeviceDiscovery_Z;
 		}
 
@@ -277,7 +277,7 @@ namespace Com.Cognex.Cmbsdk.Discovery
 		static Delegate GetStopDeviceDiscoveryHandler ()
 		{
 			if (cb_stopDeviceDiscovery == null)
-				cb_stopDeviceDiscovery = JNINativeWrapper.CreateDelegate ((global::System.Delegate) new _JniMarshal_PP_V (n_StopDeviceDiscovery));
+				cb_stopDeviceDiscovery = JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_V (n_StopDeviceDiscovery));
 			return cb_stopDeviceDiscovery;
 		}
 

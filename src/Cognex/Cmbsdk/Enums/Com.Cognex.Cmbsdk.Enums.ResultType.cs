@@ -145,8 +145,8 @@ namespace Com.Cognex.Cmbsdk.Enums
             [global::Android.Runtime.Register ("getValue", "()I", "")]
             get {
                 const string __id = "getValue.()I";
-                // Returns a primitive int, so unlike the string getters there is no local
-                // reference to release. The meaning of each number is defined on the Java side.
+                // Returns a primitive int, so there is no local reference to release. The meaning
+                // of each number is defined on the Java side.
                 return _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
             }
         }

@@ -338,7 +338,6 @@ namespace Com.Cognex.Cmbsdk.Enums
         [global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
         [global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
         public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-            // The base class uses this table for instance calls such as getDMCC and getName.
             get { return _members; }
         }
 
