@@ -723,8 +723,8 @@ namespace Com.Manateeworks
 				// Invoked with virtual dispatch, so an override in a subclass of the Java class is
 				// honoured. The returned local reference is wrapped, or null is returned if Java
 				// returns null.
-				var __rsval = _members_com_manateeworks_BarcodeScanner_MWResults.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.Manateeworks.BarcodeScanner.MWResult> (__rsval.Handle, JniHandleOwnership.TransferLocalRef);
+				var __rm = _members_com_manateeworks_BarcodeScanner_MWResults.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
+				return global::Java.Lang.Object.GetObject<global::Com.Manateeworks.BarcodeScanner.MWResult> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 

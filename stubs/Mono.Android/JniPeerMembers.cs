@@ -76,14 +76,14 @@ namespace Java.Interop {
 		readonly ConcurrentDictionary<string, IntPtr> ids = new ConcurrentDictionary<string, IntPtr> ();
 
 		// "name.signature" -> method or field id, looked up once on this class.
-		internal IntPtr Id (int what, string encodedMember)
+		internal IntPtr Id (int memberKind, string encodedMember)
 		{
-			return ids.GetOrAdd (what + encodedMember, _ => {
+			return ids.GetOrAdd (memberKind + encodedMember, _ => {
 				int dot = encodedMember.IndexOf ('.');
 				var c = JniPeerType.PeerReference.Handle;
 				var name = encodedMember.Substring (0, dot);
 				var sig = encodedMember.Substring (dot + 1);
-				return what switch {
+				return memberKind switch {
 					0 => Jvm.GetMethodID (c, name, sig),
 					1 => Jvm.GetStaticMethodID (c, name, sig),
 					2 => Jvm.GetFieldID (c, name, sig),

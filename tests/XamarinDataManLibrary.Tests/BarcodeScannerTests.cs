@@ -57,7 +57,7 @@ public class BarcodeScannerTests
 		Assert.Equal (S.MwbRtOk, S.MWBsetResultType (S.MwbResultTypeRaw));
 		Assert.Equal (S.MwbRtBadParam, S.MWBsetResultType (5));
 		Assert.Equal (S.MwbResultTypeRaw, S.MWBgetResultType ());
-		Assert.Equal (new [] { 0, -3, 0, -3, 0, -3 }, new [] { S.MWBsetLevel (3), S.MWBsetLevel (9), S.MWBsetMinLength (S.MwbCodeMask39, 4),
+		Assert.Equal (new [] { S.MwbRtOk, S.MwbRtBadParam, S.MwbRtOk, S.MwbRtBadParam, S.MwbRtOk, S.MwbRtBadParam }, new [] { S.MWBsetLevel (3), S.MWBsetLevel (9), S.MWBsetMinLength (S.MwbCodeMask39, 4),
 			S.MWBsetMinLength (1 << 20, 4), S.MWBsetDuplicatesTimeout (500), S.MWBsetDuplicatesTimeout (-1) });
 		int v = S.MWBgetLibVersion ();
 		Assert.Equal ($"{v >> 16}.{(v >> 8) & 255}.{v & 255}", S.MWBgetLibVersionText ());

@@ -140,8 +140,8 @@ namespace Com.Cognex.Cmbsdk.Welvirix
 				// This creates a local reference for the value, or IntPtr.Zero for null, which
 				// stores Java null in the field. It is deleted in the finally block even if the
 				// set throws, so repeated writes do not pile up local references.
-				var __v = JNIEnv.ToLocalJniHandle (value);
-				try { _members.StaticFields.SetValue ("overlayMode.Lcom/cognex/cmbsdk/welvirix/WelviRix$OverlayMode;", new JniObjectReference (__v)); } finally { JNIEnv.DeleteLocalRef (__v); }
+				var native_value = JNIEnv.ToLocalJniHandle (value);
+				try { _members.StaticFields.SetValue ("overlayMode.Lcom/cognex/cmbsdk/welvirix/WelviRix$OverlayMode;", new JniObjectReference (native_value)); } finally { JNIEnv.DeleteLocalRef (native_value); }
 			}
 		}
 
@@ -275,7 +275,7 @@ namespace Com.Cognex.Cmbsdk.Welvirix
 		{
 			// A handle that is already non-zero means a Java object is already bound to this
 			// wrapper. Creating a second one here would leave two Java objects behind one peer.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
 			try {

@@ -323,7 +323,7 @@ public class BarcodeScanner {
 
     // Rectangles are {left, top, width, height} in percent of the image.
     public static synchronized int MWBsetScanningRect(int mask, float left, float top, float width, float height) {
-        if (mask == 0 || !isMask(mask) || !isRect(left, top, width, height)) return MWB_RT_BAD_PARAM;
+        if (mask == MWB_CODE_MASK_NONE || !isMask(mask) || !isRect(left, top, width, height)) return MWB_RT_BAD_PARAM;
         for (int bit = 1; bit <= SUPPORTED; bit <<= 1)
             if ((mask & bit) != 0) scanningRects.put(bit, new float[] {left, top, width, height});
         return MWB_RT_OK;

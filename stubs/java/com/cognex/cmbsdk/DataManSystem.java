@@ -619,8 +619,7 @@ public class DataManSystem {
             this.socket = socket;
             InputStream in = socket.getInputStream();
             if (flushBufferEnabled) in.skip(in.available());
-            Thread t = daemon(() -> read(in));
-            t.start();
+            daemon(() -> read(in)).start();
         }
 
         private void read(InputStream in) {
