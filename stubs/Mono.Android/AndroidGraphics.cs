@@ -1,4 +1,4 @@
-// Part of the runtime stand-in: peers of android.graphics.PointF, RectF and Rect (partial: add members in your own file).
+// Part of the runtime stand-in: peers of android.graphics.PointF, RectF and Rect.
 using System;
 using Android.Runtime;
 using Java.Interop;
